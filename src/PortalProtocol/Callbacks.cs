@@ -1,0 +1,6 @@
+namespace GaltaNex.PortalProtocol
+{
+    public delegate void MessageReceivedHandler(protocol message);
+
+    public delegate void TransactionReceivedHandler(transack transaction);
+}
