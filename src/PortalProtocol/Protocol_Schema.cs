@@ -234,7 +234,12 @@ namespace GaltaNex.PortalProtocol {
                     sb.Append('\t',level);
                     sb.AppendLine(property.Name + ": " + value.ToString());
                     System.Type valueType = value.GetType();
-                    if(!valueType.IsPrimitive && !(valueType == typeof(string)))
+                    if(value is System.Array) {
+                        if(!(value is byte[]))
+                            foreach(object item in (System.Array)value)
+                                doe(sb,item);
+                    }
+                    else if(!valueType.IsPrimitive && !(valueType == typeof(string)))
                         doe(sb,value);
                 }
             }
