@@ -223,7 +223,7 @@ namespace GaltaNex.PortalProtocol {
 
         private int level = 0;
 
-        private void doe(System.Text.StringBuilder sb,object obj) {
+        private void dump(System.Text.StringBuilder sb,object obj) {
             ++level;
             foreach(System.Reflection.PropertyInfo property in obj.GetType().GetProperties()) {
                 if(property.Name == "raw") {
@@ -237,10 +237,10 @@ namespace GaltaNex.PortalProtocol {
                     if(value is System.Array) {
                         if(!(value is byte[]))
                             foreach(object item in (System.Array)value)
-                                doe(sb,item);
+                                dump(sb,item);
                     }
                     else if(!valueType.IsPrimitive && !(valueType == typeof(string)))
-                        doe(sb,value);
+                        dump(sb,value);
                 }
             }
             --level;
@@ -250,7 +250,7 @@ namespace GaltaNex.PortalProtocol {
             get {
                 System.Text.StringBuilder builder = new System.Text.StringBuilder();
                 level = -1;
-                doe(builder,this);
+                dump(builder,this);
                 return builder.ToString();
             }
         }
